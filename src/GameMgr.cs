@@ -1,0 +1,7 @@
+public class GameMgr {
+	public static GameMgr Instance;
+
+	public GameMgr() {
+		Instance = this;
+	}
+}

@@ -1,0 +1,7 @@
+public class SetManager {
+	public static SetManager Instance;
+
+	public SetManager() {
+		Instance = this;
+	}
+}
